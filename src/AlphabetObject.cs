@@ -10,6 +10,8 @@ using InfiniteRunner.InfiniteGenerator;
 using InfiniteRunner.Player;
 using InfiniteRunner.Game;
 
+using AtoZ = TheAlphabetType;
+
 /// <summary>
 /// Enumerates the alphabet letters. The collection code compares atoz of type AtoZ, not this field.
 /// </summary>

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine (UnityEngine), which cannot run here: no rendering, physics or real
+// sound. It holds only the members that the game scripts call.
+namespace UnityEngine
+{
+	public class GUIText : Behaviour
+	{
+		public string text = "";
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine (UnityEngine), which cannot run here: no rendering, physics or real
+// sound. It holds only the members that the game scripts call.
+using System;
+
+namespace UnityEngine
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public class HideInInspector : Attribute
+	{
+	}
+}
