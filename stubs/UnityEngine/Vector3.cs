@@ -61,10 +61,5 @@ namespace UnityEngine
 		{
 			return x.GetHashCode() ^ y.GetHashCode() ^ z.GetHashCode();
 		}
-
-		public override string ToString()
-		{
-			return "(" + x + ", " + y + ", " + z + ")";
-		}
 	}
 }
