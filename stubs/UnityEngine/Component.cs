@@ -9,11 +9,6 @@ namespace UnityEngine
 		public Renderer renderer { get { return gameObject.renderer; } }
 		public Collider collider { get { return gameObject.collider; } }
 		public AudioSource audio { get { return gameObject.GetComponent<AudioSource>(); } }
-
-		public string tag
-		{
-			get { return gameObject.tag; }
-			set { gameObject.tag = value; }
-		}
+		public string tag { get { return gameObject.tag; } }
 	}
 }
