@@ -148,15 +148,24 @@ public class Scene
 	}
 	
 	/// <summary>
-	/// Writes what changed since the last look: a newly laid word, WordPic's picture, GUI texts.
+	/// The tags of the letters in the generator's current word, in order.
 	/// </summary>
-	private void Report()
+	public string LaidWord()
 	{
 		string word = "";
 		foreach(CollidableObject letter in generator.currentCollidableObjectWordsArray)
 		{
 			word += letter.tag;
 		}
+		return word;
+	}
+	
+	/// <summary>
+	/// Writes what changed since the last look: a newly laid word, WordPic's picture, GUI texts.
+	/// </summary>
+	private void Report()
+	{
+		string word = LaidWord();
 		if(word != shownWord && word != "")
 		{
 			Console.WriteLine("laid: " + word);

@@ -40,16 +40,6 @@ public class AlphabetObjectTests
 		}
 	}
 
-	private string Word()
-	{
-		string word = "";
-		foreach(AlphabetObject letter in scene.generator.currentCollidableObjectWordsArray)
-		{
-			word += letter.tag;
-		}
-		return word;
-	}
-
 	[Fact]
 	public void PickingUpALetterHidesItFliesItToThePlayerAndShowsIt()
 	{
@@ -75,7 +65,7 @@ public class AlphabetObjectTests
 		Assert.Null(a.transform.parent);
 		Assert.False(a.enabled);
 		Assert.True(a.gameObject.activeSelf);
-		Assert.Equal("APPLE", Word());
+		Assert.Equal("APPLE", scene.LaidWord());
 	}
 
 	[Fact]
@@ -94,9 +84,9 @@ public class AlphabetObjectTests
 		Assert.Equal("appleMat", scene.wordPic.renderer.material.name);
 		scene.Run(0.8f);
 		Assert.Equal("defaultMat", scene.wordPic.renderer.material.name);
-		Assert.Equal("", Word());
+		Assert.Equal("", scene.LaidWord());
 		scene.Run(0.2f);
-		Assert.Equal("BOY", Word());
+		Assert.Equal("BOY", scene.LaidWord());
 		Assert.Equal("laid: BOY", LastLine());
 	}
 
@@ -123,7 +113,7 @@ public class AlphabetObjectTests
 		Play("LAPP");
 
 		Assert.Equal(0, scene.generator.currentWordIndex);
-		Assert.Equal("APPLE", Word());
+		Assert.Equal("APPLE", scene.LaidWord());
 		Assert.Equal("", GameObject.Find("WordGUI").GetComponent<GUIText>().text);
 		Assert.DoesNotContain("sound: appleAudio", Lines());
 	}
@@ -172,7 +162,7 @@ public class AlphabetObjectTests
 		scene.Run(2f);
 		Play("PPLEBOY");
 
-		Assert.Equal("CAT", Word());
+		Assert.Equal("CAT", scene.LaidWord());
 		Assert.Same(a, scene.generator.currentCollidableObjectWordsArray[1]);
 		Assert.Equal(2, a.indexInWord);
 		Assert.True(a.renderer.enabled && a.collider.enabled && a.checkTrigger.collider.enabled);

@@ -20,7 +20,7 @@ namespace UnityEngine
 		/// </summary>
 		internal bool MoveNext()
 		{
-			if (!routine.MoveNext())
+			if(!routine.MoveNext())
 			{
 				return false;
 			}

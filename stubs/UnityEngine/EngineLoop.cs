@@ -19,12 +19,12 @@ namespace UnityEngine
 			Time.time += deltaTime;
 			List<MonoBehaviour> behaviours = Running();
 			bool starting = true;
-			while (starting)
+			while(starting)
 			{
 				starting = false;
-				foreach (MonoBehaviour behaviour in behaviours)
+				foreach(MonoBehaviour behaviour in behaviours)
 				{
-					if (behaviour.enabled && !behaviour.started)
+					if(behaviour.enabled && !behaviour.started)
 					{
 						behaviour.started = true;
 						behaviour.Call("Start");
@@ -33,16 +33,16 @@ namespace UnityEngine
 				}
 				behaviours = Running();
 			}
-			foreach (MonoBehaviour behaviour in behaviours)
+			foreach(MonoBehaviour behaviour in behaviours)
 			{
-				if (behaviour.enabled && behaviour.gameObject.activeSelf)
+				if(behaviour.enabled && behaviour.gameObject.activeSelf)
 				{
 					behaviour.Call("Update");
 				}
 			}
-			foreach (MonoBehaviour behaviour in behaviours)
+			foreach(MonoBehaviour behaviour in behaviours)
 			{
-				if (behaviour.gameObject.activeSelf)
+				if(behaviour.gameObject.activeSelf)
 				{
 					behaviour.ResumeCoroutines();
 				}
@@ -60,13 +60,13 @@ namespace UnityEngine
 		private static List<MonoBehaviour> Running()
 		{
 			List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-			foreach (GameObject gameObject in GameObject.all.ToArray())
+			foreach(GameObject gameObject in GameObject.all.ToArray())
 			{
-				if (gameObject.activeSelf)
+				if(gameObject.activeSelf)
 				{
-					foreach (Component component in gameObject.components)
+					foreach(Component component in gameObject.components)
 					{
-						if (component is MonoBehaviour)
+						if(component is MonoBehaviour)
 						{
 							behaviours.Add((MonoBehaviour)component);
 						}

@@ -34,9 +34,9 @@ namespace UnityEngine
 		/// </summary>
 		public static GameObject Find(string name)
 		{
-			foreach (GameObject gameObject in all)
+			foreach(GameObject gameObject in all)
 			{
-				if (gameObject.active && gameObject.name == name)
+				if(gameObject.active && gameObject.name == name)
 				{
 					return gameObject;
 				}
@@ -55,15 +55,15 @@ namespace UnityEngine
 		/// </summary>
 		internal Component AddComponent(Type type)
 		{
-			foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
+			foreach(RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
 			{
-				if (GetComponent(required.type) == null)
+				if(GetComponent(required.type) == null)
 				{
 					AddComponent(required.type);
 				}
 			}
 			Component component = Attach(type);
-			if (active)
+			if(active)
 			{
 				Wake();
 			}
@@ -77,9 +77,9 @@ namespace UnityEngine
 
 		internal Component GetComponent(Type type)
 		{
-			foreach (Component component in components)
+			foreach(Component component in components)
 			{
-				if (type.IsInstanceOfType(component))
+				if(type.IsInstanceOfType(component))
 				{
 					return component;
 				}
@@ -93,15 +93,15 @@ namespace UnityEngine
 		public void SetActive(bool value)
 		{
 			active = value;
-			if (active)
+			if(active)
 			{
 				Wake();
 				return;
 			}
-			foreach (Component component in components)
+			foreach(Component component in components)
 			{
 				MonoBehaviour behaviour = component as MonoBehaviour;
-				if (behaviour != null)
+				if(behaviour != null)
 				{
 					behaviour.coroutines.Clear();
 				}
@@ -118,10 +118,10 @@ namespace UnityEngine
 
 		private void Wake()
 		{
-			foreach (Component component in components.ToArray())
+			foreach(Component component in components.ToArray())
 			{
 				MonoBehaviour behaviour = component as MonoBehaviour;
-				if (behaviour != null && !behaviour.awoken)
+				if(behaviour != null && !behaviour.awoken)
 				{
 					behaviour.awoken = true;
 					behaviour.Call("Awake");
@@ -139,17 +139,17 @@ namespace UnityEngine
 			Dictionary<object, object> copies = new Dictionary<object, object>();
 			GameObject copy = CopyTree(null, copies);
 			copy.name = name + "(Clone)";
-			foreach (KeyValuePair<object, object> pair in copies)
+			foreach(KeyValuePair<object, object> pair in copies)
 			{
-				if (pair.Key is Component && !(pair.Key is Transform))
+				if(pair.Key is Component && !(pair.Key is Transform))
 				{
 					CopyFields((Component)pair.Key, (Component)pair.Value, copies);
 				}
 			}
-			foreach (KeyValuePair<object, object> pair in copies)
+			foreach(KeyValuePair<object, object> pair in copies)
 			{
 				GameObject original = pair.Key as GameObject;
-				if (original != null && original.active)
+				if(original != null && original.active)
 				{
 					((GameObject)pair.Value).SetActive(true);
 				}
@@ -167,14 +167,14 @@ namespace UnityEngine
 			copy.transform.localPosition = transform.localPosition;
 			copies[this] = copy;
 			copies[transform] = copy.transform;
-			foreach (Component component in components)
+			foreach(Component component in components)
 			{
-				if (component != transform)
+				if(component != transform)
 				{
 					copies[component] = copy.Attach(component.GetType());
 				}
 			}
-			foreach (Transform child in transform.children)
+			foreach(Transform child in transform.children)
 			{
 				child.gameObject.CopyTree(copy.transform, copies);
 			}
@@ -187,17 +187,17 @@ namespace UnityEngine
 		/// </summary>
 		private static void CopyFields(Component original, Component copy, Dictionary<object, object> copies)
 		{
-			for (Type type = original.GetType(); type != typeof(Component); type = type.BaseType)
+			for(Type type = original.GetType(); type != typeof(Component); type = type.BaseType)
 			{
-				if (type == typeof(MonoBehaviour))
+				if(type == typeof(MonoBehaviour))
 				{
 					continue;
 				}
-				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				foreach(FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					object value = field.GetValue(original);
 					object own;
-					if (value != null && copies.TryGetValue(value, out own))
+					if(value != null && copies.TryGetValue(value, out own))
 					{
 						value = own;
 					}

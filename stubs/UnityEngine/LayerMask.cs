@@ -13,10 +13,10 @@ namespace UnityEngine
 		/// </summary>
 		public static int NameToLayer(string layerName)
 		{
-			foreach (string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "ProjectSettings", "Layers.txt")))
+			foreach(string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "ProjectSettings", "Layers.txt")))
 			{
 				string[] parts = line.Split(new char[] { ' ' }, 2);
-				if (parts.Length == 2 && parts[1] == layerName)
+				if(parts.Length == 2 && parts[1] == layerName)
 				{
 					return int.Parse(parts[0]);
 				}

@@ -18,7 +18,7 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
 			Coroutine coroutine = new Coroutine(routine);
-			if (coroutine.MoveNext())
+			if(coroutine.MoveNext())
 			{
 				coroutines.Add(coroutine);
 			}
@@ -27,9 +27,9 @@ namespace UnityEngine
 
 		internal void ResumeCoroutines()
 		{
-			foreach (Coroutine coroutine in coroutines.ToArray())
+			foreach(Coroutine coroutine in coroutines.ToArray())
 			{
-				if (coroutines.Contains(coroutine) && Time.time >= coroutine.resumeAt && !coroutine.MoveNext())
+				if(coroutines.Contains(coroutine) && Time.time >= coroutine.resumeAt && !coroutine.MoveNext())
 				{
 					coroutines.Remove(coroutine);
 				}
@@ -42,7 +42,7 @@ namespace UnityEngine
 		internal void Call(string message)
 		{
 			MethodInfo method = GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null);
-			if (method != null)
+			if(method != null)
 			{
 				method.Invoke(this, null);
 			}

@@ -28,12 +28,12 @@ namespace UnityEngine
 			set
 			{
 				Vector3 world = position;
-				if (parentTransform != null)
+				if(parentTransform != null)
 				{
 					parentTransform.children.Remove(this);
 				}
 				parentTransform = value;
-				if (value != null)
+				if(value != null)
 				{
 					value.children.Add(this);
 				}

@@ -24,7 +24,7 @@ namespace UnityEngine
 		{
 			Vector3 toTarget = target - current;
 			float distance = (float)Math.Sqrt(toTarget.x * toTarget.x + toTarget.y * toTarget.y + toTarget.z * toTarget.z);
-			if (distance <= maxDistanceDelta || distance == 0f)
+			if(distance <= maxDistanceDelta || distance == 0f)
 			{
 				return target;
 			}
